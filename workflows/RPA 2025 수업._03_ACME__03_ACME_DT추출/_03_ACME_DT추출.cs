@@ -1,0 +1,6 @@
+namespace RPA_2025_수업._03_ACME
+{
+    public class _03_ACME_DT추출 : System.Activities.Activity
+    {
+    }
+}

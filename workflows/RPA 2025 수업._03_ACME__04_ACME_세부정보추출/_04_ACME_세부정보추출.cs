@@ -1,0 +1,6 @@
+namespace RPA_2025_수업._03_ACME
+{
+    public class _04_ACME_세부정보추출 : System.Activities.Activity
+    {
+    }
+}

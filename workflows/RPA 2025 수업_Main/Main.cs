@@ -1,0 +1,6 @@
+namespace RPA_2025_수업
+{
+    public class Main : System.Activities.Activity
+    {
+    }
+}
